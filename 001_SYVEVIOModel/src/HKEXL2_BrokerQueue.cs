@@ -1,0 +1,36 @@
+using System.Runtime.InteropServices;
+
+namespace SYVEVIO.Model
+{
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 8)]
+    public struct HKEXL2_BrokerQueue
+    {
+        public int LocalTimeStamp;
+
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        public string QuotationFlag;
+
+        public long PacketTimeStamp;
+
+        public uint MessageID;
+
+        public uint ChannelID;
+
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 40)]
+        public string Symbol;
+
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        public byte[] BuyBQMoreFlag;
+
+        public uint BuyBQItemCount;
+
+        public HKBrokerIDItemS BuyBrokerQueue;
+
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        public byte[] SellBQMoreFlag;
+
+        public uint SellBQItemCount;
+
+        public HKBrokerIDItemS SellBrokerQueue;
+    }
+}

@@ -1,0 +1,56 @@
+using System.Runtime.InteropServices;
+
+namespace SYVEVIO.Model
+{
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 8)]
+    public struct HKEXL2_Index
+    {
+        public int LocalTimeStamp;
+
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        public string QuotationFlag;
+
+        public long PacketTimeStamp;
+
+        public uint MessageID;
+
+        public uint ChannelID;
+
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 40)]
+        public string Symbol;
+
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 5)]
+        public byte[] SymbolSource;
+
+        public long Time;
+
+        public double OpenPrice;
+
+        public double LastPrice;
+
+        public double PriceUpdown1;
+
+        public double HighPrice;
+
+        public double LowPrice;
+
+        public double TotalAmount;
+
+        public long TotalVolume;
+
+        public double PreviousSesClose;
+
+        public double EASValue;
+
+        public double ClosePrice;
+
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 5)]
+        public byte[] Currency;
+
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        public byte[] Exception;
+
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+        public byte[] SecurityPhaseTag;
+    }
+}

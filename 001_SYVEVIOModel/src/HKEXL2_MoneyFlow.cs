@@ -1,0 +1,27 @@
+using System.Runtime.InteropServices;
+
+namespace SYVEVIO.Model
+{
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 8)]
+    public struct HKEXL2_MoneyFlow
+    {
+        public int LocalTimeStamp;
+
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        public string QuotationFlag;
+
+        public long PacketTimeStamp;
+
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3)]
+        public byte[] ConnectMarket;
+
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3)]
+        public byte[] TradingDirection;
+
+        public long BuyTotalAmount;
+
+        public long SellTotalAmount;
+
+        public long TotalAmount;
+    }
+}

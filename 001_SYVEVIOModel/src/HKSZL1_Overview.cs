@@ -1,0 +1,31 @@
+using System.Runtime.InteropServices;
+
+namespace SYVEVIO.Model
+{
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 8)]
+    public struct HKSZL1_Overview
+    {
+        public int LocalTimeStamp;
+
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        public string QuotationFlag;
+
+        public long Time;
+
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 9)]
+        public byte[] SymbolSource;
+
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 5)]
+        public byte[] TradingSessionID;
+
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 5)]
+        public byte[] TradingSessionSubID;
+
+        public double ThresholdAmount;
+
+        public double PosAmt;
+
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
+        public byte[] AmountStatus;
+    }
+}

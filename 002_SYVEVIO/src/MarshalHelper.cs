@@ -1,0 +1,4 @@
+namespace SYVEVIO
+{
+    using SYVEVIO.Model;
+}
