@@ -77,6 +77,60 @@ namespace SYVEVIO.Model {
         public System.UInt64 SellVolume05;
     }
     /// <summary>
+    /// Bid-side counterpart of SellLevelInfo, with the same 24-byte level and 240-byte total.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 8)]
+    public struct BuyLevelInfo
+    {
+        public double BuyPrice01;
+        public System.UInt64 BuyVolume01;
+        public uint TotalBuyOrderNo01;
+        public double BuyPrice02;
+        public System.UInt64 BuyVolume02;
+        public uint TotalBuyOrderNo02;
+        public double BuyPrice03;
+        public System.UInt64 BuyVolume03;
+        public uint TotalBuyOrderNo03;
+        public double BuyPrice04;
+        public System.UInt64 BuyVolume04;
+        public uint TotalBuyOrderNo04;
+        public double BuyPrice05;
+        public System.UInt64 BuyVolume05;
+        public uint TotalBuyOrderNo05;
+        public double BuyPrice06;
+        public System.UInt64 BuyVolume06;
+        public uint TotalBuyOrderNo06;
+        public double BuyPrice07;
+        public System.UInt64 BuyVolume07;
+        public uint TotalBuyOrderNo07;
+        public double BuyPrice08;
+        public System.UInt64 BuyVolume08;
+        public uint TotalBuyOrderNo08;
+        public double BuyPrice09;
+        public System.UInt64 BuyVolume09;
+        public uint TotalBuyOrderNo09;
+        public double BuyPrice10;
+        public System.UInt64 BuyVolume10;
+        public uint TotalBuyOrderNo10;
+    }
+    /// <summary>
+    /// Bid-side counterpart of SellLevelInfo5, five price and volume pairs for 80 bytes.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 8)]
+    public struct BuyLevelInfo5
+    {
+        public double BuyPrice01;
+        public System.UInt64 BuyVolume01;
+        public double BuyPrice02;
+        public System.UInt64 BuyVolume02;
+        public double BuyPrice03;
+        public System.UInt64 BuyVolume03;
+        public double BuyPrice04;
+        public System.UInt64 BuyVolume04;
+        public double BuyPrice05;
+        public System.UInt64 BuyVolume05;
+    }
+    /// <summary>
     /// This struct is the same 240 bytes as SellLevelInfo but is not interchangeable with it. Here
     /// the volume is a double and the order count is a UInt64, so each level is three 8-byte fields
     /// with no padding. Reading one layout as the other would misread every volume and count.
@@ -210,6 +264,18 @@ namespace SYVEVIO.Model {
         public System.Int16 Connected;
     }
     /// <summary>
+    /// One entry of the stock list: the symbol and its security name, inline buffers of
+    /// FieldLength.SYMBOL_LEN and FieldLength.SECURITY_NAME_LEN bytes.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 8)]
+    public struct StockSymbol
+    {
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
+        public string Symbol;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SECURITY_NAME_LEN)]
+        public string SecurityName;
+    }
+    /// <summary>
     /// A trade record. Worked offsets under Pack = 8: LocalTimeStamp is at 0, QuotationFlag at 4,
     /// and SetID at 8, followed by 4 padding bytes. RecID is at 16, BuyOrderID at 24 and
     /// SellOrderID at 32. Symbol runs from 40 to 80 and SymbolSource from 80 to 85, then padding
@@ -322,6 +388,22 @@ namespace SYVEVIO.Model {
         public string UnderlyingSecurityID10;
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 5)]
         public string SymbolSource10;
+    }
+    /// <summary>
+    /// The four combination strategy codes of an option (its comment in SZSEIOL1_Static counts four),
+    /// each a 9-byte buffer like SZSEIOL1_Strategy.StrategyID, so the struct is 36 bytes.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 8)]
+    public struct CombinationStrategy
+    {
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 9)]
+        public byte[] StrategyID01;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 9)]
+        public byte[] StrategyID02;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 9)]
+        public byte[] StrategyID03;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 9)]
+        public byte[] StrategyID04;
     }
     /// <summary>
     /// Members take consecutive integer values starting at 0, in declaration order. Inserting or

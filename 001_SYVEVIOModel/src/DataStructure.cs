@@ -960,6 +960,21 @@ namespace SYVEVIO.Model
         /// </summary>
         public Char CoveredToOrdinary;       // 备兑持仓转普通开仓标志
     }
+    // 深交所证券状态数据结构体
+    [StructLayoutAttribute(LayoutKind.Sequential, Pack = 8, CharSet = CharSet.Ansi)]
+    public struct SZSEL2_Status
+    {
+        public Int32 LocalTimeStamp;          // 行情时间
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        public String QuotationFlag;         // 行情分类
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        public String Symbol;                // 证券代码
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        public String SymbolSource;          // 证券代码源
+        public Int64 Time;                   // 行情时间
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 8)]
+        public Byte[] FinancialStatus;        // 财务状态
+    }
     /// <summary>
     /// 深交所期权策略
     /// </summary>
@@ -1643,6 +1658,256 @@ namespace SYVEVIO.Model
         /// 要约申报卖方申报数量单位
         /// </summary>
         public Double BidSellQtyUnit;
+    }
+
+    // 深交所证券静态数据结构体
+    [StructLayoutAttribute(LayoutKind.Sequential, Pack = 8, CharSet = CharSet.Ansi)]
+    public struct SZSEL1_Static
+    {
+        /// <summary>
+        /// 本地行情时间
+        /// </summary>
+        public Int32 LocalTimeStamp;          // 本地行情时间
+
+        /// <summary>
+        /// 行情分类
+        /// </summary>
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        public String QuotationFlag;         // 行情分类
+
+        /// <summary>
+        /// 证券代码
+        /// </summary>
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        public String Symbol;                // 证券代码
+
+        /// <summary>
+        /// 证券名称
+        /// </summary>
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 121)]
+        public Byte[] SecurityName;          // 证券名称
+
+        /// <summary>
+        /// 交易所证券代码
+        /// </summary>
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        public String SymbolSource;          // 交易所证券代码
+
+        /// <summary>
+        /// 英文证券名称
+        /// </summary>
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        public String SecurityEN;            // 英文证券名称
+
+        /// <summary>
+        /// 国际证券编码
+        /// </summary>
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 12)]
+        public String ISINCode;              // 国际证券编码
+
+        /// <summary>
+        /// 基础证券代码
+        /// </summary>
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 20)]
+        public String SymbolUnderlying;      // 基础证券代码
+
+        /// <summary>
+        /// 基础证券交易所证券代码
+        /// </summary>
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        public String UnderlyingSecurityIDSource; // 基础证券交易所证券代码
+
+        /// <summary>
+        /// 证券类型
+        /// </summary>
+        public Int32 SecurityType;           // 证券类型
+
+        /// <summary>
+        /// 证券状态标识
+        /// </summary>
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 20)]
+        public Byte[] SecurityStatusTag;      // 证券状态标识
+
+        /// <summary>
+        /// 昨收价
+        /// </summary>
+        public Double PreClosePrice;         // 昨收价
+
+        /// <summary>
+        /// 起息日
+        /// </summary>
+        public Int32 ListingDate;            // 起息日
+
+        /// <summary>
+        /// 货币代码
+        /// </summary>
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        public String Currency;              // 货币代码
+
+        /// <summary>
+        /// 券面总额（元）
+        /// </summary>
+        public Double ParValue;              // 券面总额
+
+        /// <summary>
+        /// 定面
+        /// </summary>
+        public Double IssuedVolume;          // 定面
+
+        /// <summary>
+        /// 定面
+        /// </summary>
+        public Double OutstandingShare;      // 定面
+
+        /// <summary>
+        /// 券面总额允许增加的标志
+        /// </summary>
+        public Char OfferingFlag;             // 券面总额允许增加的标志
+
+        /// <summary>
+        /// 当日回转交易标志
+        /// </summary>
+        public Char DayTrading;               // 当日回转交易标志
+
+        /// <summary>
+        /// 股票质押标志
+        /// </summary>
+        public Char GageFlag;                // 股票质押标志
+
+        /// <summary>
+        /// 股票质押比例
+        /// </summary>
+        public Double GageRate;               // 股票质押比例
+
+        /// <summary>
+        /// 融资标的
+        /// </summary>
+        public Char CrdBuyUnderlying;         // 融资标的
+
+        /// <summary>
+        /// 融券标的
+        /// </summary>
+        public Char CrdSellUnderlying;        // 融券标的
+
+        /// <summary>
+        /// 融券卖出申报价格档位限制类型标识
+        /// </summary>
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 2)]
+        public String CrdPriceCheckType;      // 融券卖出申报价格档位限制类型标识
+
+        /// <summary>
+        /// 债券质押式回购标志
+        /// </summary>
+        public Char PledgeFlag;               // 债券质押式回购标志
+
+        /// <summary>
+        /// 合约单位乘数
+        /// </summary>
+        public Double ContractMultiplier;     // 合约单位乘数
+
+        /// <summary>
+        /// 履约保证金的比例计算系数
+        /// </summary>
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 8)]
+        public String RegularShare;           // 履约保证金的比例计算系数
+
+        /// <summary>
+        /// 投资者适当性管理分类标志
+        /// </summary>
+        public Char QualificationFlag;        // 投资者适当性管理分类标志
+
+        /// <summary>
+        /// 买卖单位（买入的整数倍）
+        /// </summary>
+        public Double RoundLot;               // 买卖单位
+
+        /// <summary>
+        /// 数量上限（单位：手）
+        /// </summary>
+        public Double BuyQtyUpperLimit;       // 数量上限
+
+        /// <summary>
+        /// 代理买卖报价价格限制比例
+        /// </summary>
+        public Double ProxyListQty;           // 代理买卖报价价格限制比例
+
+        /// <summary>
+        /// 自营买卖报价价格限制比例
+        /// </summary>
+        public Double SelfListQty;            // 自营买卖报价价格限制比例
+
+        /// <summary>
+        /// 报价起始时间
+        /// </summary>
+        public Int32 StartDate;               // 报价起始时间
+
+        /// <summary>
+        /// 报价结束时间
+        /// </summary>
+        public Int32 EndDate;                 // 报价结束时间
+
+        /// <summary>
+        /// 报价买卖经纪人指定标志
+        /// </summary>
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 7)]
+        public String BrokerPBU;               // 报价买卖经纪人指定标志
+
+        /// <summary>
+        /// 交易日期
+        /// </summary>
+        public Int32 TradeDate;               // 交易日期
+
+        /// <summary>
+        /// 投资者适当性管理分类
+        /// </summary>
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 2)]
+        public String QualificationClass;     // 投资者适当性管理分类
+
+        /// <summary>
+        /// 证券名称
+        /// </summary>
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 121)]
+        public Byte[] SecurityNameEx;        // 证券名称
+
+        /// <summary>
+        /// 红股、配股发行标志
+        /// </summary>
+        public Char StockDiviStatus;          // 红股、配股发行标志
+
+        /// <summary>
+        /// 集合竞价申报最小变价单位
+        /// </summary>
+        public Double AuctionTickSize;        // 集合竞价申报最小变价单位
+
+        /// <summary>
+        /// 集合竞价买方最大申报数量
+        /// </summary>
+        public Double AuctionBuyQtyUpLimit;   // 集合竞价买方最大申报数量
+
+        /// <summary>
+        /// 集合竞价卖方最大申报数量
+        /// </summary>
+        public Double AuctionSellQtyUpLimit;  // 集合竞价卖方最大申报数量
+
+        /// <summary>
+        /// 集合竞价买方最小申报数量
+        /// </summary>
+        public Double AuctionBuyQtyDownLimit; // 集合竞价买方最小申报数量
+
+        /// <summary>
+        /// 集合竞价卖方最小申报数量
+        /// </summary>
+        public Double AuctionSellQtyDownLimit; // 集合竞价卖方最小申报数量
+
+        /// <summary>
+        /// 集合竞价买方申报数量单位
+        /// </summary>
+        public Double AuctionBuyQtyUnit;      // 集合竞价买方申报数量单位
+
+        /// <summary>
+        /// 集合竞价卖方申报数量单位
+        /// </summary>
+        public Double AuctionSellQtyUnit;     // 集合竞价卖方申报数量单位
     }
 
     // 深交所公告信息数据结构体

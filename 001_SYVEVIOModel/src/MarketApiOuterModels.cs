@@ -9,7 +9,6 @@
  * managed objects.
  */
 using System.Runtime.InteropServices;
-using SYVEVIO.ModelExt;
 
 namespace SYVEVIO.Model
 {
@@ -388,6 +387,106 @@ namespace SYVEVIO.Model
 
         /// double
         public double AuctionAmount;
+    }
+
+    /// <summary>
+    /// Level-2 quotation of a Shenzhen security: SZSEL2_BondQuotation without its bond-only fields.
+    /// </summary>
+    [StructLayoutAttribute(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 8)]
+    public struct SZSEL2_Quotation {
+
+        /// int
+        public int LocalTimeStamp;
+
+        /// char[4]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        public string QuotationFlag;
+
+        /// long long
+        public long Time;
+
+        /// char[40]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        public string Symbol;
+
+        /// char[5]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        public string SymbolSource;
+
+        /// double
+        public double PreClosePrice;
+
+        /// double
+        public double OpenPrice;
+
+        /// double
+        public double LastPrice;
+
+        /// double
+        public double HighPrice;
+
+        /// double
+        public double LowPrice;
+
+        /// double
+        public double PriceUpdown1;
+
+        /// double
+        public double PriceUpdown2;
+
+        /// unsigned long long
+        public ulong TotalNo;
+
+        /// double
+        public double TotalVolume;
+
+        /// double
+        public double TotalAmount;
+
+        /// double
+        public double ClosePrice;
+
+        /// char[8]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 8)]
+        public string SecurityPhaseTag;
+
+        /// double
+        public double TotalSellOrderVolume;
+
+        /// double
+        public double WtAvgSellPrice;
+
+        /// unsigned int
+        public uint SellLevelNo;
+
+        /// SZSE_SellLevelInfo3
+        public SZSE_SellLevelInfo3 SellLevel;
+
+        /// unsigned int
+        public uint SellLevelQueueNo01;
+
+        /// double[50]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 50)]
+        public double[] SellLevelQueue;
+
+        /// double
+        public double TotalBuyOrderVolume;
+
+        /// double
+        public double WtAvgBuyPrice;
+
+        /// unsigned int
+        public uint BuyLevelNo;
+
+        /// SZSE_BuyLevelInfo3
+        public SZSE_BuyLevelInfo3 BuyLevel;
+
+        /// unsigned int
+        public uint BuyLevelQueueNo01;
+
+        /// double[50]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 50)]
+        public double[] BuyLevelQueue;
     }
     /// <summary>
     /// Quotation snapshot with the same Time-first prefix as SZSEL2_BondQuotation, so PreClosePrice
@@ -1115,6 +1214,166 @@ namespace SYVEVIO.Model
 
         /// double
         public double BidSellQtyUnit;
+    }
+
+    /// <summary>
+    /// Level-2 static record of a Shenzhen security: SZSEL2_BondStatic without its bond-only fields.
+    /// </summary>
+    [StructLayoutAttribute(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 8)]
+    public struct SZSEL2_Static {
+
+        /// int
+        public int LocalTimeStamp;
+
+        /// char[4]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        public string QuotationFlag;
+
+        /// char[40]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        public string Symbol;
+
+        /// unsigned char[121]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 121)]
+        public byte[] SecurityName;
+
+        /// char[5]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        public string SymbolSource;
+
+        /// char[40]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        public string SecurityEN;
+
+        /// char[12]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 12)]
+        public string ISINCode;
+
+        /// char[20]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 20)]
+        public string SymbolUnderlying;
+
+        /// char[4]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        public string UnderlyingSecurityIDSource;
+
+        /// int
+        public int SecurityType;
+
+        /// unsigned char[20]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 20)]
+        public byte[] SecurityStatusTag;
+
+        /// double
+        public double PreClosePrice;
+
+        /// int
+        public int ListingDate;
+
+        /// char[5]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        public string Currency;
+
+        /// double
+        public double ParValue;
+
+        /// double
+        public double IssuedVolume;
+
+        /// double
+        public double OutstandingShare;
+
+        /// char
+        public char OfferingFlag;
+
+        /// char
+        public char DayTrading;
+
+        /// char
+        public char GageFlag;
+
+        /// double
+        public double GageRate;
+
+        /// char
+        public char CrdBuyUnderlying;
+
+        /// char
+        public char CrdSellUnderlying;
+
+        /// char[2]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 2)]
+        public string CrdPriceCheckType;
+
+        /// char
+        public char PledgeFlag;
+
+        /// double
+        public double ContractMultiplier;
+
+        /// char[8]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 8)]
+        public string RegularShare;
+
+        /// char
+        public char QualificationFlag;
+
+        /// double
+        public double RoundLot;
+
+        /// double
+        public double BuyQtyUpperLimit;
+
+        /// double
+        public double ProxyListQty;
+
+        /// double
+        public double SelfListQty;
+
+        /// unsigned int
+        public int StartDate;
+
+        /// unsigned int
+        public int EndDate;
+
+        /// char[7]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 7)]
+        public string BrokerPBU;
+
+        /// unsigned int
+        public int TradeDate;
+
+        /// char[2]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 2)]
+        public string QualificationClass;
+
+        /// unsigned char[121]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 121)]
+        public byte[] SecurityNameEx;
+
+        /// char
+        public char StockDiviStatus;
+
+        /// double
+        public double AuctionTickSize;
+
+        /// double
+        public double AuctionBuyQtyUpLimit;
+
+        /// double
+        public double AuctionSellQtyUpLimit;
+
+        /// double
+        public double AuctionBuyQtyDownLimit;
+
+        /// double
+        public double AuctionSellQtyDownLimit;
+
+        /// double
+        public double AuctionBuyQtyUnit;
+
+        /// double
+        public double AuctionSellQtyUnit;
     }
 
     /// <summary>

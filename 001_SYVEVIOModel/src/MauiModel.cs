@@ -82,6 +82,86 @@ namespace SYVEVIO.Model
         public ulong BatchNo; //批次号
     }
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 8)]
+    public struct CZCEL1_Static
+    {  //郑商所L1合约静态
+        public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        public string QuotationFlag;             //行情标识
+        public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
+        public int Time;                         //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 130)]
+        public string Symbol;                    //合约
+        public ulong RoutineNo;                  // 每个合约合约上限(含撤单信息)的委托笔数
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 180)]
+        public byte[] SecurityName;              // SecurityName[180] 合约中文名,180字节
+        public double PreClosePrice;             // 昨收盘价,double 固定8字节
+        public double PreSettlePrice;            // 昨结算价,double 固定8字节
+        public ulong PreTotalPosition;           // 昨持仓量,uint64 固定8字节
+        public double OpenPrice;                 // 开盘价,double 固定8字节
+        public double PriceUpLimit;              // 涨停板,double 固定8字节
+        public double PriceDownLimit;            // 跌停板,double 固定8字节
+        public double LastPrice;                 // 最新价,double 固定8字节
+        public double AveragePrice;              // 成交均价,double 固定8字节
+        public double HighPrice;                 // 最高价,double 固定8字节
+        public double LowPrice;                  // 最低价,double 固定8字节
+        public double LifeHigh;                  // 史最高价,double 固定8字节
+        public double LifeLow;                   // 史最低价,double 固定8字节
+        public ulong LastMatchQty;              // 最近一次的成交量,uint64 固定8字节
+        public ulong TotalVolume;               // 总成交量,uint64 固定8字节
+        public double TotalAmount;               // 总成交额,double 固定8字节
+        public ulong TotalPosition;             // 当前持仓量,uint64 固定8字节
+        public long InterestChg;                 // 持仓变化量,int64 固定8字节
+        public double BuyPrice01;                // 买入价,double 固定8字节
+        public ulong BuyVolume01;               // 买入量,uint64 固定8字节
+        public ulong BidImplyQty01;             // 买入隐含量,uint64 固定8字节
+        public double SellPrice01;               // 卖出价,double 固定8字节
+        public ulong SellVolume01;              // 卖出量,uint64 固定8字节
+        public ulong AskImplyQty01;             // 卖出隐含量,uint64 固定8字节
+        public double ClosePrice;                // 收盘价,double 固定8字节
+        public double SettlePrice;               // 结算价,double 固定8字节
+        public ulong BatchNo; //批次号
+    }
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 8)]
+    public struct CZCEL1_Quotation
+    {  //郑商所L1合约快照
+        public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        public string QuotationFlag;             //行情标识
+        public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
+        public int Time;                         //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 130)]
+        public string Symbol;                    //合约
+        public ulong RoutineNo;                  // 每个合约合约上限(含撤单信息)的委托笔数
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 180)]
+        public byte[] SecurityName;              // SecurityName[180] 合约中文名,180字节
+        public double PreClosePrice;             // 昨收盘价,double 固定8字节
+        public double PreSettlePrice;            // 昨结算价,double 固定8字节
+        public ulong PreTotalPosition;           // 昨持仓量,uint64 固定8字节
+        public double OpenPrice;                 // 开盘价,double 固定8字节
+        public double PriceUpLimit;              // 涨停板,double 固定8字节
+        public double PriceDownLimit;            // 跌停板,double 固定8字节
+        public double LastPrice;                 // 最新价,double 固定8字节
+        public double AveragePrice;              // 成交均价,double 固定8字节
+        public double HighPrice;                 // 最高价,double 固定8字节
+        public double LowPrice;                  // 最低价,double 固定8字节
+        public double LifeHigh;                  // 史最高价,double 固定8字节
+        public double LifeLow;                   // 史最低价,double 固定8字节
+        public ulong LastMatchQty;              // 最近一次的成交量,uint64 固定8字节
+        public ulong TotalVolume;               // 总成交量,uint64 固定8字节
+        public double TotalAmount;               // 总成交额,double 固定8字节
+        public ulong TotalPosition;             // 当前持仓量,uint64 固定8字节
+        public long InterestChg;                 // 持仓变化量,int64 固定8字节
+        public double BuyPrice01;                // 买入价,double 固定8字节
+        public ulong BuyVolume01;               // 买入量,uint64 固定8字节
+        public ulong BidImplyQty01;             // 买入隐含量,uint64 固定8字节
+        public double SellPrice01;               // 卖出价,double 固定8字节
+        public ulong SellVolume01;              // 卖出量,uint64 固定8字节
+        public ulong AskImplyQty01;             // 卖出隐含量,uint64 固定8字节
+        public double ClosePrice;                // 收盘价,double 固定8字节
+        public double SettlePrice;               // 结算价,double 固定8字节
+        public ulong BatchNo; //批次号
+    }
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 8)]
     public struct DCEL1_Status
     {  //大商所L1合约状态,交易所实时发送合约，交易阶段、交易状态、收市状态、合约状态，投资人合约交易权限状态，策略状态，交易系统的集合竞价推算
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
@@ -100,6 +180,31 @@ namespace SYVEVIO.Model
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 8)]
     public struct DCEL2_ArbiQuotation
     {  //大商所L2套利行情,套利行情推送
+        public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        public string QuotationFlag;             //行情标识
+        public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
+        public int Time;                         //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
+        public ulong RoutineNo;                  // 每个合约合约上限(含撤单信息)的委托笔数
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 130)]
+        public string Symbol;                    //合约
+        public double LastPrice;                 // 最新价,double 固定8字节
+        public ulong LastMatchQty;              // 最近一次的成交量,uint64 固定8字节
+        public double HighPrice;                 // 当日最高价,double 固定8字节
+        public double LowPrice;                  // 当日最低价,double 固定8字节
+        public double LifeHigh;                  // 历史最高,double 固定8字节
+        public double LifeLow;                   // 历史最低,double 固定8字节
+        public double PriceUpLimit;              // 涨停板,double 固定8字节
+        public double PriceDownLimit;            // 跌停板,double 固定8字节
+        public double BuyPrice01;                // 买入价,double 固定8字节
+        public ulong BuyVolume01;               // 买入量,uint64 固定8字节
+        public double SellPrice01;               // 卖出价,double 固定8字节
+        public ulong SellVolume01;              // 卖出量,uint64 固定8字节
+        public ulong BatchNo; //批次号
+    }
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 8)]
+    public struct DCEL1_ArbiQuotation
+    {  //大商所L1套利行情
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
         public string QuotationFlag;             //行情标识

@@ -9,81 +9,6 @@ namespace SYVEVIO.Model
     #region 品种
 
     /// <summary>
-    /// shfe level2 static
-    /// </summary>
-    [StructLayout(LayoutKind.Sequential, Pack = 8)]
-    public struct SHFEL2_Static
-    {
-        public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
-        public string QuotationFlag;
-        public int ActionDay;
-        public int Time;
-        public int TradeDate;          //交易日期
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 10)]
-        public string SettleGroupID;
-        public uint SettleID;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
-        public string Symbol;
-        public double PreSettlePrice;       //昨日结算价
-        public double PreClosePrice;
-        public double PreTotalPosition;
-        public double OpenPrice;
-        public double PriceUpLimit;
-        public double PriceDownLimit;
-        public double LastPrice;
-        public double HighPrice;
-        public double LowPrice;
-        public ulong TotalVolume;
-        public double TotalAmount;
-        public double TotalPosition;
-        public double ClosePrice;
-        public double SettlePrice;
-        public double PreDelta;
-        public double Delta;
-        public double BuyPrice01;
-        public ulong BuyVolume01;
-        public double SellPrice01;
-        public ulong SellVolume01;
-        public double BuyPrice02;
-        public ulong BuyVolume02;
-        public double SellPrice02;
-        public ulong SellVolume02;
-        public double BuyPrice03;
-        public ulong BuyVolume03;
-        public double SellPrice03;
-        public ulong SellVolume03;
-        public double BuyPrice04;
-        public ulong BuyVolume04;
-        public double SellPrice04;
-        public ulong SellVolume04;
-        public double BuyPrice05;
-        public ulong BuyVolume05;
-        public double SellPrice05;
-        public ulong SellVolume05;
-        public int InstrumentNo;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 32)]
-        public byte[] SymbolUnderlying;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 1)]
-        public byte[] UnderlyingType;
-        public double StrikePrice;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 1)]
-        public byte[] OptionsType;
-        public int VolumeMultiple;
-        public double UnderlyingMultiple;
-        public int IsTrading;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 5)]
-        public byte[] Currency;
-        public double TickSize;
-        public double CodecPrice;
-        public uint CenterChangeNo;
-        public uint SnapNo;
-        public uint PacketNo;
-        public uint ChangeNo;
-    }
-
-
-    /// <summary>
     /// sse deep quote，上交所才有
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 8)]
@@ -611,10 +536,217 @@ namespace SYVEVIO.Model
 
 
     /// <summary>
+    /// sse level2 quotation, ten levels
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 8)]
+    public struct SSEL2_Quotation
+    {
+        public int LocalTimeStamp;
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        public string QuotationFlag;
+        public long PacketTimeStamp;
+        public int Time;
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        public string Symbol;
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 40)]
+        public byte[] SecurityName;
+        public double OpenPrice;
+        public double HighPrice;
+        public double LowPrice;
+        public double LastPrice;
+        public ulong TotalNo;
+        public ulong TotalVolume;
+        public double TotalAmount;
+        public double PreClosePrice;
+        public double ClosePrice;
+        public uint SellLevelNo;
+        public SellLevelInfo SellLevel;
+        public uint BuyLevelNo;
+        public BuyLevelInfo BuyLevel;
+        public double NAV;
+        public double IOPV;
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 8)]
+        public string SecurityPhaseTag;
+        public int SecurityType;
+    };
+
+
+    /// <summary>
     /// sse iol1 fund  static
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 8)]
     public struct SSEL1_Static
+    {
+        public int LocalTimeStamp;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        public string QuotationFlag;
+
+        public int Time;            //交易时间
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        public string Symbol;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        public string ISINCode;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 40)]
+        public byte[] SecurityName;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 24)]
+        public string SecurityEN;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        public string SymbolUnderlying;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 6)]
+        public string MarketType;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 6)]
+        public string CFICode;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 6)]
+        public string SecuritySubType;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 5)]
+        public string Currency;
+
+        public double ParValue;
+
+        public long TradableNo;
+
+        public int EndDate;
+
+        public int ListingDate;
+
+        public uint SetNo;
+
+        public uint BuyVolumeUnit;
+
+        public uint SellVolumeUnit;
+
+        public uint DeclareVolumeFloor;
+
+        public uint DeclareVolumeCeiling;
+
+        public double PreClosePrice;
+
+        public double TickSize;
+
+        public char UpDownLimitType;                    // 涨跌幅限制类型
+
+        public double PriceUpLimit;
+
+        public double PriceDownLimit;
+
+        public double XRRatio;
+
+        public double XDAmount;
+
+        public char CrdBuyUnderlying;
+
+        public char CrdSellUnderlying;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 20)]
+        public byte[] SecurityStatus;               //证券状态标志,用以区分标的证券的产品特性，采用一个20字节的字符数组来表示。
+
+        public int TradeDate;            //交易日期
+
+        public char GageUnderlying;
+
+        public double CrdBuyBalance;
+
+        public ulong CrdSellMargin;
+
+        public ulong MktOrdCeiling;
+
+        public ulong MktOrdFloor;
+
+        public ulong OutstandingShare;                  //流通股数(ETF投资者可申赎的总份数)
+
+        public double CumulativeChgVolume;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 201)]
+        public byte[] CDRSecurityName;
+
+        public double CDRConvertBase;
+
+        public double UnderlyingConvertBase;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 101)]
+        public byte[] NameUnderlying;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 13)]
+        public byte[] DepositoryCode;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 41)]
+        public byte[] DepositoryName;                  //交存方国家(地区)名称
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 9)]
+        public byte[] InitialDay;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 9)]
+        public byte[] TerminationDay;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 201)]
+        public byte[] GDRSecurityName;
+
+        public ulong ListingGDRSharesNo;
+
+        public ulong ListingUnderlyingStockNo;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 9)]
+        public byte[] NewSharesListingDate;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 201)]
+        public byte[] NewSharesReason;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 51)]
+        public byte[] GDRSwitchRatio;
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 3)]
+        public byte[] CountryRegisterID;             //总公司注册地国家(地区)ISO编码
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 5)]
+        public byte[] MarketSegmentCode;             //市场细分板块代码
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 5)]
+        public byte[] MarketSectorCode;              //市场领地板块代码
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 8)]
+        public byte[] SEDOL;
+
+        public double PreOpenPrice;
+        public double PreCloseBuyPrice01;			//BP1前收盘买方价位一 前收盘买方价位一,买方价格一前收盘价
+        public double SybUndPreClosePrice;
+        public double PreCloseSellPrice01;			//SP1前收盘卖方价位一 前收盘卖方价位一,卖方价格一前收盘价
+        public ulong PreTotalVolume;				//PreSharesTrade 前成交总量
+        public double PreTotalAmount;				//PreAmountTrade 前成交总金额
+        public ulong PreTotalNo;					//PreTransactTimes 前成交总笔数
+        public double PreHighPrice;
+        public double PreLowPrice;
+        public double PreNonAutoHighPrice;
+        public double PreNonAutoLowPrice;
+        public double YearHighPrice;				//HighPrice52weeks 52周最高价
+        public int DateYearHighPrice;				//HighDate52weeks 52周最高价出现日期
+        public double YearLowPrice;				//LowPrice52weeks 52周最低价
+        public int DateYearLowPrice;				//LowDate52weeks 52周最低价出现日期
+        public double YearNonAutoHighPrice;		//NonAutoHighPrice52weeks 52周连续竞价最高价
+        public int DateYearNonAutoHighPrice;		//NonAutoHighDate52weeks 52周连续竞价最高价出现日期
+        public double YearNonAutoLowPrice;		//NonAutoLowPrice52weeks 52周连续竞价最低价
+        public int DateYearNonAutoLowPrice;		//NonAutoLowDate52weeks 52周连续竞价最低价出现日期
+        public double PreAveragePrice;			//PrevAvgPrice 前加权平均价
+
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 100)]
+        public byte[] Note;//备注
+    }
+
+
+    /// <summary>
+    /// sse level2 static
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 8)]
+    public struct SSEL2_Static
     {
         public int LocalTimeStamp;
 
