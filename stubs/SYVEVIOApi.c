@@ -111,13 +111,25 @@ static int inList(const char *list, const char *symbol)
     return 0;
 }
 
+/* Published record i, typed records first, then field records: its symbol, and its type in *type. */
+static const char *published(int i, unsigned int *type)
+{
+    if (i < recordCount) {
+        *type = records[i].msgType;
+        return records[i].symbol;
+    }
+    *type = fieldRecords[i - recordCount]->msgType;
+    return fieldRecords[i - recordCount]->symbol;
+}
+
 /* The message types published so far, each once; the caller frees the array. */
 static int servedTypes(unsigned int **types)
 {
+    unsigned int type;
     int n = 0, i, j;
     *types = malloc(sizeof **types * (recordCount + fieldRecordCount + 1));
     for (i = 0; i < recordCount + fieldRecordCount; i++) {
-        unsigned int type = i < recordCount ? records[i].msgType : fieldRecords[i - recordCount]->msgType;
+        published(i, &type);
         for (j = 0; j < n && (*types)[j] != type; j++)
             ;
         if (j == n)
@@ -208,7 +220,7 @@ static int msgTypeList(const Session *s, void **pp, int *size)
 static int stockList(const Session *s, const char *marketTag, void **pp, int *size)
 {
     StockSymbol *out;
-    unsigned int market = 0;
+    unsigned int market = 0, type;
     int i, j;
     *pp = NULL;
     *size = 0;
@@ -221,8 +233,7 @@ static int stockList(const Session *s, const char *marketTag, void **pp, int *si
         return Ret_ParamInvalid;
     out = calloc(recordCount + fieldRecordCount + 1, sizeof *out);
     for (i = 0; i < recordCount + fieldRecordCount; i++) {
-        unsigned int type = i < recordCount ? records[i].msgType : fieldRecords[i - recordCount]->msgType;
-        const char *symbol = i < recordCount ? records[i].symbol : fieldRecords[i - recordCount]->symbol;
+        const char *symbol = published(i, &type);
         for (j = 0; j < *size && strcmp(out[j].Symbol, symbol); j++)
             ;
         if ((market && type >> 20 != market) || j < *size)
