@@ -158,7 +158,7 @@ namespace SYVEVIO
             //pSessionTag:Session标识
             //备注:只有输入的参数能完全匹配对应的行情订阅才会退订该行情数据,pSessionTag是行情订阅是输入的标识它必须保持完全一致才能退订该行情数据
             IntPtr pSessionTag_P = IGTAQTSCallbackExImpl.Instance.GetIntPtrBySessionTag(pSessionTag, false);
-            if (pSessionTag_P != IntPtr.Zero)
+            if (pSessionTag_P != IntPtr.Zero || pSessionTag == null)
             {
                 return SYVEVIOApiDll.ExUnsubscribe(msgCategory, pCodeList, pSessionTag_P);
             }
@@ -179,7 +179,7 @@ namespace SYVEVIO
             //函数功能: 用于取消指定Session标识与行情数据的订阅 
             //参数 pSessionTag:Session标识
             IntPtr pSessionTag_P = IGTAQTSCallbackExImpl.Instance.GetIntPtrBySessionTag(pSessionTag, false);
-            if (pSessionTag_P != IntPtr.Zero)
+            if (pSessionTag_P != IntPtr.Zero || pSessionTag == null)
             {
                 return SYVEVIOApiDll.ExUnsubscribeBySessionTag(pSessionTag_P, pCodeList);
             }
@@ -453,6 +453,10 @@ namespace SYVEVIO
 
         public IntPtr GetIntPtrBySessionTag(object SessionTag,bool bCreate = false)
         {
+            if (SessionTag == null)
+            {
+                return IntPtr.Zero;
+            }
             lock (_synSessionObjs)
             {
                 GCHandle handle;
@@ -479,9 +483,9 @@ namespace SYVEVIO
             //参数 msgCategory:行情数据类型,RealData:实时数据,SessionPtr:Session标识
             try
             {
-                GCHandle hObject = GCHandle.FromIntPtr(SessionPtr);
+                object SessionObj = SessionPtr == IntPtr.Zero ? null : GCHandle.FromIntPtr(SessionPtr).Target;
                 IQuotationData RealQuotationData = new IQuotationData(RealData);
-                CallbackEx.OnSubscribe(msgCategory, RealQuotationData, (object)(hObject.Target));
+                CallbackEx.OnSubscribe(msgCategory, RealQuotationData, SessionObj);
             }
             catch (Exception)
             {                

@@ -123,7 +123,7 @@ namespace SYVEVIO
         /// </summary>
         /// <param name="msgCategory">行情类型分类，所有快照类型均为0x00</param>
         /// <param name="pCodeList">代码列表，空指针为订阅该行情类型全部入围股票</param>
-        /// <param name="pSessionTag">异步订阅的标识，主动退订或被动失效的唯一标识，不可为空指针</param>
+        /// <param name="pSessionTag">异步订阅的标识，主动退订或被动失效的唯一标识，空指针为不区分Session</param>
         [DllImport(QTSApi, CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         public static extern RetCode ExSubscribe(DataCategory msgCategory, string pCodeList, IntPtr pSessionTag);
         /// <summary>
@@ -131,7 +131,7 @@ namespace SYVEVIO
         /// </summary>
         /// <param name="msgCategory">行情类型分类，所有快照类型均为0x00</param>
         /// <param name="pCodeList">代码列表，空指针为订阅该行情类型全部入围股票</param>
-        /// <param name="pSessionTag">异步订阅的标识，主动退订或被动失效的唯一标识，不可为空指针</param>
+        /// <param name="pSessionTag">异步订阅的标识，主动退订或被动失效的唯一标识，空指针为不区分Session</param>
         [DllImport(QTSApi, CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         public static extern RetCode ExUnsubscribe(DataCategory msgCategory, string pCodeList, IntPtr pSessionTag);
         ///退订异步订阅行情

@@ -82,6 +82,21 @@ namespace SYVEVIO.Tests
         }
 
         [Fact]
+        public void NullSessionTagSubscribesWithoutASession()
+        {
+            Assert.Equal(RetCode.Ret_Success, api.Subscribe(DataCategory.Category_Quotation, "600115.SH", null));
+            Publish("600115.SH");
+            Assert.Null(Assert.Single(callback.Pushed).Item3);
+
+            Assert.Equal(RetCode.Ret_Success, api.Unsubscribe(DataCategory.Category_Quotation, "600115.SH", null));
+            Assert.Equal(RetCode.Ret_Success, api.Subscribe(DataCategory.Category_Quotation, "600116.SH", null));
+            Assert.Equal(RetCode.Ret_Success, api.UnsubscribeBySessionTag(null, "600116.SH"));
+            Publish("600115.SH");
+            Publish("600116.SH");
+            Assert.Single(callback.Pushed);
+        }
+
+        [Fact]
         public void UnsubscribingTheLastOfATagInvalidatesIt()
         {
             object first = "first", second = "second", third = "third";
