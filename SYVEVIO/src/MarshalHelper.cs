@@ -1,4 +1,0 @@
-namespace SYVEVIO
-{
-    using SYVEVIO.Model;
-}
