@@ -286,7 +286,7 @@ namespace SYVEVIO.Model {
     public struct SZSEL2_Transaction
     {
         public System.Int32 LocalTimeStamp;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public uint SetID;
         public UInt64 RecID;
@@ -295,9 +295,9 @@ namespace SYVEVIO.Model {
         /// <summary>
         /// The 40-byte buffer keeps at most 39 characters. SymbolSource after it keeps at most 4.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource;
         public System.Int64 TradeTime;
         public double TradePrice;
@@ -319,13 +319,13 @@ namespace SYVEVIO.Model {
     public struct SZSEL2_Tick
     {
         public System.Int32 LocalTimeStamp;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public uint SetID;
         public UInt64 RecID;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource;
         public System.Int64 Time;
         public double TickPrice;
@@ -350,43 +350,43 @@ namespace SYVEVIO.Model {
     {
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 9)]
         public string UnderlyingSecurityID01;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource01;
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 9)]
         public string UnderlyingSecurityID02;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource02;
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 9)]
         public string UnderlyingSecurityID03;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource03;
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 9)]
         public string UnderlyingSecurityID04;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource04;
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 9)]
         public string UnderlyingSecurityID05;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource05;
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 9)]
         public string UnderlyingSecurityID06;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource06;
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 9)]
         public string UnderlyingSecurityID07;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource07;
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 9)]
         public string UnderlyingSecurityID08;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource08;
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 9)]
         public string UnderlyingSecurityID09;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource09;
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 9)]
         public string UnderlyingSecurityID10;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource10;
     }
     /// <summary>

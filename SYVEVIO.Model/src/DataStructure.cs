@@ -29,7 +29,7 @@ namespace SYVEVIO.Model
         /// <summary>
         /// TD-逐笔成交，需要自行扩展
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public String QuotationFlag;
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 证券代码
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public String Symbol;
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 行情类别
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public String QuotationFlag;
 
         /// <summary>
@@ -286,13 +286,13 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 证券代码（以交易所代码的统一代码）
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public String Symbol;
 
         /// <summary>
         /// 证券名称
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 40)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITY_NAME_LEN)]
         public Byte[] SecurityName;
 
         /// <summary>
@@ -392,7 +392,7 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 行情类别
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public String QuotationFlag;
 
         /// <summary>
@@ -403,13 +403,13 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 万德代码
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public String Symbol;
 
         /// <summary>
         /// 交易所证券代码
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public String SymbolSource;
 
         /// <summary>
@@ -490,7 +490,7 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 证券实时阶段及标志
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.PHRASE_TAG_LEN)]
         public Byte[] SecurityPhaseTag;
 
         /// <summary>
@@ -518,25 +518,25 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 行情类别
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public String QuotationFlag;
 
         /// <summary>
         /// 万德代码
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public String Symbol;
 
         /// <summary>
         /// 证券名称
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 40)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITY_NAME_LEN)]
         public Byte[] SecurityName;
 
         /// <summary>
         /// 交易所证券代码
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 5)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public Byte[] SymbolSource;
 
         /// <summary>
@@ -887,7 +887,7 @@ namespace SYVEVIO.Model
         /// kept and longer values are cut short. A null or empty string writes an all-terminator
         /// buffer.
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public String QuotationFlag;         // 行情分类
         /// <summary>
         /// This is a 40-byte inline buffer at offsets 8 to 47 and follows the same rules as
@@ -895,14 +895,14 @@ namespace SYVEVIO.Model
         /// struct uses CharSet.Ansi, text is converted through the system ANSI code page in both
         /// directions. Characters the code page cannot represent will not round-trip unchanged.
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public String Symbol;                // 证券代码
         /// <summary>
         /// This 5-byte buffer occupies offsets 48 to 52 and holds at most 4 characters on write. It
         /// ends on an odd offset. That is why padding appears before the 8-byte field that follows,
         /// so changing this SizeConst changes the amount of padding.
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public String SymbolSource;          // 证券代码源
         /// <summary>
         /// Under Pack = 8, a 64-bit field must start on a multiple of 8. The previous field ends at
@@ -965,11 +965,11 @@ namespace SYVEVIO.Model
     public struct SZSEL2_Status
     {
         public Int32 LocalTimeStamp;          // 行情时间
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public String QuotationFlag;         // 行情分类
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public String Symbol;                // 证券代码
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public String SymbolSource;          // 证券代码源
         public Int64 Time;                   // 行情时间
         [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 8)]
@@ -989,7 +989,7 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 行情分类
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public String QuotationFlag;         // 行情分类
 
         /// <summary>
@@ -1057,7 +1057,7 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 行情分类
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public String QuotationFlag;         // 行情分类
 
         /// <summary>
@@ -1068,13 +1068,13 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 证券代码
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public String Symbol;                // 证券代码
 
         /// <summary>
         /// 交易所证券代码
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public String SymbolSource;          // 交易所证券代码
 
         /// <summary>
@@ -1140,7 +1140,7 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 证券实时阶段及标志
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 8)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.PHRASE_TAG_LEN)]
         public String SecurityPhaseTag;      // 证券实时阶段及标志
 
         /// <summary>
@@ -1231,13 +1231,13 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 行情分类
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public String QuotationFlag;         // 行情分类
 
         /// <summary>
         /// 证券代码
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public String Symbol;                // 证券代码
 
         /// <summary>
@@ -1249,7 +1249,7 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 交易所证券代码
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public String SymbolSource;          // 交易所证券代码
 
         /// <summary>
@@ -1672,13 +1672,13 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 行情分类
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public String QuotationFlag;         // 行情分类
 
         /// <summary>
         /// 证券代码
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public String Symbol;                // 证券代码
 
         /// <summary>
@@ -1690,7 +1690,7 @@ namespace SYVEVIO.Model
         /// <summary>
         /// 交易所证券代码
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public String SymbolSource;          // 交易所证券代码
 
         /// <summary>

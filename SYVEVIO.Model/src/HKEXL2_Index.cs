@@ -7,7 +7,7 @@ namespace SYVEVIO.Model
     {
         public int LocalTimeStamp;
 
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         public long PacketTimeStamp;
@@ -16,10 +16,10 @@ namespace SYVEVIO.Model
 
         public uint ChannelID;
 
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 5)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public byte[] SymbolSource;
 
         public long Time;
@@ -50,7 +50,7 @@ namespace SYVEVIO.Model
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
         public byte[] Exception;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.PHRASE_TAG_LEN)]
         public byte[] SecurityPhaseTag;
     }
 }

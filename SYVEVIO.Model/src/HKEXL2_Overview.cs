@@ -7,7 +7,7 @@ namespace SYVEVIO.Model
     {
         public int LocalTimeStamp;
 
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         public long PacketTimeStamp;

@@ -7,14 +7,14 @@ namespace SYVEVIO.Model
     {
         public int LocalTimeStamp;
 
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         public long PacketTimeStamp;
 
         public int Time;
 
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]

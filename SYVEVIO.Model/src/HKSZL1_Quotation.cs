@@ -7,12 +7,12 @@ namespace SYVEVIO.Model
     {
         public int LocalTimeStamp;
 
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         public long Time;
 
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]

@@ -27,7 +27,7 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// unsigned int
@@ -37,11 +37,11 @@ namespace SYVEVIO.Model
         public ulong RecID;      // 订单号 
 
         /// char[40]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         /// char[5]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource;
 
         /// long long
@@ -135,7 +135,7 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// unsigned int
@@ -145,11 +145,11 @@ namespace SYVEVIO.Model
         public ulong RecID;      //内部记录号 
 
         /// char[40]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         /// char[5]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource;
 
         /// long long
@@ -255,18 +255,18 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// long long
         public long Time;
 
         /// char[40]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         /// char[5]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource;
 
         /// double
@@ -306,7 +306,7 @@ namespace SYVEVIO.Model
         public double ClosePrice;
 
         /// char[8]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 8)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.PHRASE_TAG_LEN)]
         public string SecurityPhaseTag;
 
         /// unsigned int
@@ -348,7 +348,7 @@ namespace SYVEVIO.Model
         public uint SellLevelQueueNo01;
 
         /// double[50]
-        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 50)]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = FieldLength.ORDER_LEVEL_FIFTY)]
         public double[] SellLevelQueue;
 
         /// double
@@ -367,7 +367,7 @@ namespace SYVEVIO.Model
         public uint BuyLevelQueueNo01;
 
         /// double[50]
-        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 50)]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = FieldLength.ORDER_LEVEL_FIFTY)]
         public double[] BuyLevelQueue;
 
         /// double
@@ -399,18 +399,18 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// long long
         public long Time;
 
         /// char[40]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         /// char[5]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource;
 
         /// double
@@ -447,7 +447,7 @@ namespace SYVEVIO.Model
         public double ClosePrice;
 
         /// char[8]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 8)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.PHRASE_TAG_LEN)]
         public string SecurityPhaseTag;
 
         /// double
@@ -466,7 +466,7 @@ namespace SYVEVIO.Model
         public uint SellLevelQueueNo01;
 
         /// double[50]
-        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 50)]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = FieldLength.ORDER_LEVEL_FIFTY)]
         public double[] SellLevelQueue;
 
         /// double
@@ -485,7 +485,7 @@ namespace SYVEVIO.Model
         public uint BuyLevelQueueNo01;
 
         /// double[50]
-        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 50)]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = FieldLength.ORDER_LEVEL_FIFTY)]
         public double[] BuyLevelQueue;
     }
     /// <summary>
@@ -503,18 +503,18 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// long long
         public long Time;
 
         /// char[40]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         /// char[5]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource;
 
         /// double
@@ -557,7 +557,7 @@ namespace SYVEVIO.Model
         public double ClosePrice;
 
         /// unsigned char[8]
-        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 8)]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = FieldLength.PHRASE_TAG_LEN)]
         public byte[] SecurityPhaseTag;
 
         /// double
@@ -608,7 +608,7 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// long long
@@ -648,18 +648,18 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// long long
         public long Time;
 
         /// char[40]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         /// char[5]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource;
 
         /// double
@@ -687,7 +687,7 @@ namespace SYVEVIO.Model
         public double TotalVolume;
 
         /// unsigned char[8]
-        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 8)]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = FieldLength.PHRASE_TAG_LEN)]
         public byte[] SecurityPhaseTag;
 
         /// unsigned int
@@ -707,18 +707,18 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// long long
         public long Time;
 
         /// char[40]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         /// char[5]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource;
 
         /// double
@@ -746,7 +746,7 @@ namespace SYVEVIO.Model
         public double TotalVolume;
 
         /// unsigned char[8]
-        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 8)]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = FieldLength.PHRASE_TAG_LEN)]
         public byte[] SecurityPhaseTag;
 
         /// double
@@ -768,7 +768,7 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// unsigned int
@@ -778,11 +778,11 @@ namespace SYVEVIO.Model
         public ulong RecID;
 
         /// char[40]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         /// char[5]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource;
 
         /// long long
@@ -817,7 +817,7 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// char[18]
@@ -870,7 +870,7 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// char[7]
@@ -903,7 +903,7 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// char[16]
@@ -951,11 +951,11 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// char[40]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         /// unsigned char[121]
@@ -963,7 +963,7 @@ namespace SYVEVIO.Model
         public byte[] SecurityName;
 
         /// char[5]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource;
 
         /// char[40]
@@ -1226,11 +1226,11 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// char[40]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         /// unsigned char[121]
@@ -1238,7 +1238,7 @@ namespace SYVEVIO.Model
         public byte[] SecurityName;
 
         /// char[5]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource;
 
         /// char[40]
@@ -1392,7 +1392,7 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// unsigned int
@@ -1408,11 +1408,11 @@ namespace SYVEVIO.Model
         public ulong SellOrderID;
 
         /// char[40]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         /// char[5]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 5)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOLSOURCE_LEN)]
         public string SymbolSource;
 
         /// long long
@@ -1462,7 +1462,7 @@ namespace SYVEVIO.Model
         public int LocalTimeStamp;
 
         /// char[4]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         /// char[17]
@@ -1470,7 +1470,7 @@ namespace SYVEVIO.Model
         public string BidID;
 
         /// char[40]
-        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         /// int

@@ -5,7 +5,7 @@ namespace SYVEVIO.Model
     public struct DCEL1_Quotation
     {  //大商所L1合约快照缩简版,与交易接口推送的行情一致，数据以最新广播为准
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
         public int Time;                         //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
@@ -45,7 +45,7 @@ namespace SYVEVIO.Model
     public struct DCEL1_Static
     {  //大商所L1合约静态,合约多维度静态信息（包括DCE_MSG_INSTRUMENTINFO，DCE_MSG_MARGININFO，DCE_MSG_COMMISSIONINFO）
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
         public int Time;                         //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
@@ -85,7 +85,7 @@ namespace SYVEVIO.Model
     public struct CZCEL1_Static
     {  //郑商所L1合约静态
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
         public int Time;                         //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
@@ -125,7 +125,7 @@ namespace SYVEVIO.Model
     public struct CZCEL1_Quotation
     {  //郑商所L1合约快照
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
         public int Time;                         //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
@@ -165,7 +165,7 @@ namespace SYVEVIO.Model
     public struct DCEL1_Status
     {  //大商所L1合约状态,交易所实时发送合约，交易阶段、交易状态、收市状态、合约状态，投资人合约交易权限状态，策略状态，交易系统的集合竞价推算
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 130)]
         public string Symbol;                    //合约
@@ -181,7 +181,7 @@ namespace SYVEVIO.Model
     public struct DCEL2_ArbiQuotation
     {  //大商所L2套利行情,套利行情推送
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
         public int Time;                         //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
@@ -206,7 +206,7 @@ namespace SYVEVIO.Model
     public struct DCEL1_ArbiQuotation
     {  //大商所L1套利行情
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
         public int Time;                         //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
@@ -231,7 +231,7 @@ namespace SYVEVIO.Model
     public struct DCEL2_LevelQuotation
     {  //大商所L2分级行情
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
         public int Time;                         //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
@@ -250,7 +250,7 @@ namespace SYVEVIO.Model
     public struct DCEL2_MarchPriceQty
     {  //大商所L2成交统计
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 130)]
@@ -262,7 +262,7 @@ namespace SYVEVIO.Model
     public struct DCEL2_MktStatus
     {  //大商所L2市场状态信息
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
         public byte[] MktStatus;                 //市场状态
@@ -274,7 +274,7 @@ namespace SYVEVIO.Model
     public struct DCEL2_OptionParameter
     {  //大商所L2期权参数
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
         public int Time;                         //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
@@ -292,7 +292,7 @@ namespace SYVEVIO.Model
     public struct DCEL2_OrderQueue
     {  //大商所L2买卖队列,如买入价有100笔委托，前10笔的数量（包括新增和撤单）
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
         public int Time;                         //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
@@ -313,7 +313,7 @@ namespace SYVEVIO.Model
     public struct DCEL2_OrderStatistic
     {  //大商所L2委托数量统计
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 130)]
@@ -328,7 +328,7 @@ namespace SYVEVIO.Model
     public struct DCEL2_Quotation
     {  //大商所L2合约快照，包括50档行情（有行情后就广播）
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
         public int Time;                         //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
@@ -368,7 +368,7 @@ namespace SYVEVIO.Model
     public struct DCEL2_RealTimePrice
     {  //大商所L2即时行情
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 130)]
@@ -380,7 +380,7 @@ namespace SYVEVIO.Model
     public struct DCEL2_Static
     {  //大商所L2合约静态行情
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         public int TradeDate;                    //交易时间下的自然日，格式：YYYYMMDD
         public int Time;                         //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
@@ -429,7 +429,7 @@ namespace SYVEVIO.Model
     public struct DCEL2_Status
     {  //大商所L2合约实时状态
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 130)]
         public string Symbol;                    //合约
@@ -541,9 +541,9 @@ namespace SYVEVIO.Model
     public struct ESUNNY_Index
     {//易盛股指数据结构体
         public int LocalTimeStamp;               //接收行情数据时的本地毫秒时间戳，从当日00:00:00 000开始计时
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;             //行情标识 CS1-指数
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;                    //合约
         public long Time;                      //数据收到时的毫秒时间戳，从当日00:00:00 000开始计时
         public double PreClosePrice;      // 昨收盘,double 固定8字节

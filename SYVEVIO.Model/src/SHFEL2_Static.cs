@@ -17,7 +17,7 @@ namespace SYVEVIO.Model
 	    /// <summary>
 	    /// 行情标识
 	    /// </summary>
-	    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]	    
+	    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]	    
 	    public string QuotationFlag;
 	    /// <summary>
 	    /// 业务发生日
@@ -34,7 +34,7 @@ namespace SYVEVIO.Model
 	    /// <summary>
 	    /// 结算组代码
 	    /// </summary>
-	    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 10)]	    
+	    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SETTLE_LEN)]	    
 	    public string SettleGroupID;
 	    /// <summary>
 	    /// 结算编号
@@ -43,7 +43,7 @@ namespace SYVEVIO.Model
 	    /// <summary>
 	    /// 合约代码
 	    /// </summary>
-	    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 40)]	    
+	    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]	    
 	    public string Symbol;
 	    /// <summary>
 	    /// 上次结算价

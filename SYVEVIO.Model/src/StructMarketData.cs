@@ -15,11 +15,11 @@ namespace SYVEVIO.Model
     public struct SSEIOL1_Quotation
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public long PacketTimeStamp;
         public int Time;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
         public double PreSettlePrice;       //昨日结算价
         public double SettlePrice;          //今日结算价
@@ -37,7 +37,7 @@ namespace SYVEVIO.Model
         public BuyLevelInfo5 BuyLevel;     //买档
         public ulong TotalVolume;
         public double TotalAmount;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 8)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.PHRASE_TAG_LEN)]
         public byte[] SecurityPhaseTag;
     }
 
@@ -49,15 +49,15 @@ namespace SYVEVIO.Model
     public struct SSEIOL1_Static
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public long PacketTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
         [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 19)]
         public byte[] ContractID;
         // 期权合约ID
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITY_NAME_LEN)]
         public byte[] SecurityName;
         // 合约简称
         [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
@@ -137,7 +137,7 @@ namespace SYVEVIO.Model
     public struct SSEIOL1_Strategy
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 9)]
         public byte[] StrategyID;
@@ -160,13 +160,13 @@ namespace SYVEVIO.Model
     public struct SSEL1_BondQuotation
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public long PacketTimeStamp;
         public int Time;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITY_NAME_LEN)]
         public byte[] SecurityName;
         public double OpenPrice;
         public double HighPrice;
@@ -179,7 +179,7 @@ namespace SYVEVIO.Model
         public double ClosePrice;
         public SellLevelInfo5 SellLevel;
         public BuyLevelInfo5 BuyLevel;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 8)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.PHRASE_TAG_LEN)]
         public string SecurityPhaseTag;
         public int SecurityType;
     }
@@ -191,16 +191,16 @@ namespace SYVEVIO.Model
     public struct SSEL1_BondStatic
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public int Time;          //交易时间
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
         [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
         public string ISINCode;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITY_NAME_LEN)]
         public byte[] SecurityName;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 24)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SECURITY_EN_LEN)]
         public string SecurityEN;
         [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
         public string SymbolUnderlying;
@@ -230,7 +230,7 @@ namespace SYVEVIO.Model
         public double XDAmount;
         public char CrdBuyUnderlying;
         public char CrdSellUnderlying;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 20)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITYSTATUS_LEN)]
         public byte[] SecurityStatus;
         public int TradeDate;          //交易日期
         public char GageUnderlying;
@@ -238,7 +238,7 @@ namespace SYVEVIO.Model
         public ulong CrdSellMargin;
         public ulong MktOrdCeiling;
         public ulong MktOrdFloor;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 60)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITY_NAME_EX_LEN)]
         public byte[] SecurityNameEx;
         [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 100)]
         public byte[] Note;
@@ -251,11 +251,11 @@ namespace SYVEVIO.Model
     public struct SSEL2_BondQuotation
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public long PacketTimeStamp;
         public int Time;          //交易时间
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
         public double PreClosePrice;
         public double OpenPrice;
@@ -288,13 +288,13 @@ namespace SYVEVIO.Model
         public uint SellLevelNo;
         public SellLevelInfo SellLevel;
         public uint SellLevelQueueNo01;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 50)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.ORDER_LEVEL_FIFTY)]
         public uint[] SellLevelQueue;
         // 卖一档委托数量
         public uint BuyLevelNo;
         public BuyLevelInfo BuyLevel;
         public uint BuyLevelQueueNo01;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 50)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.ORDER_LEVEL_FIFTY)]
         public uint[] BuyLevelQueue;
         //买一档委托数量
         public int WeightedAvgPx;
@@ -309,17 +309,17 @@ namespace SYVEVIO.Model
     public struct SSEL2_BondStatic
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public long PacketTimeStamp;
         public int Time;          //交易时间
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
         [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
         public string ISINCode;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITY_NAME_LEN)]
         public byte[] SecurityName;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 24)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SECURITY_EN_LEN)]
         public string SecurityEN;
         [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
         public string SymbolUnderlying;
@@ -349,7 +349,7 @@ namespace SYVEVIO.Model
         public double XDAmount;
         public char CrdBuyUnderlying;
         public char CrdSellUnderlying;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 20)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITYSTATUS_LEN)]
         public byte[] SecurityStatus;
         public int TradeDate;          //交易日期
         public char GageUnderlying;
@@ -358,7 +358,7 @@ namespace SYVEVIO.Model
         public ulong MktOrdCeiling;
 
         public ulong MktOrdFloor;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 60)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITY_NAME_EX_LEN)]
         public byte[] SecurityNameEx;
         [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 100)]
         public byte[] Note;
@@ -372,12 +372,12 @@ namespace SYVEVIO.Model
     public struct SSEL2_BondTick
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public long PacketTimeStamp;
         public uint RecID;
         public int Channel;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
         public int TickTime;
         public double TickPrice;
@@ -399,13 +399,13 @@ namespace SYVEVIO.Model
     public struct SSEL2_Index
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public long PacketTimeStamp;
         public int Time;
         public int TradeTime;
 
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
         public double PreClosePrice;
         public double OpenPrice;
@@ -426,12 +426,12 @@ namespace SYVEVIO.Model
     public struct SSEL2_Order
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public long PacketTimeStamp;
         public uint RecID;
         public int SetID;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
         public int Time;
         public char OrderType;
@@ -450,11 +450,11 @@ namespace SYVEVIO.Model
     public struct SSEL2_Overview
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public long PacketTimeStamp;
         public int Time;          //交易时间
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
         public int MarketTime;
         public int TradeDate;          //交易日期
@@ -468,11 +468,11 @@ namespace SYVEVIO.Model
     public struct SSEL2_BondOverview
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public long PacketTimeStamp;
         public int Time;          //交易时间
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
         public int MarketTime;
         public int TradeDate;          //交易日期
@@ -485,11 +485,11 @@ namespace SYVEVIO.Model
     public struct SSEL2_Auction
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public long PacketTimeStamp;
         public int Time;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
         public double OpenPrice;
         public long AuctionVolume;
@@ -508,13 +508,13 @@ namespace SYVEVIO.Model
     public struct SSEL1_Quotation
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public long PacketTimeStamp;
         public int Time;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITY_NAME_LEN)]
         public byte[] SecurityName;
         public double OpenPrice;
         public double HighPrice;
@@ -529,7 +529,7 @@ namespace SYVEVIO.Model
         public BuyLevelInfo5 BuyLevel;
         public double NAV;
         public double IOPV;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 8)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.PHRASE_TAG_LEN)]
         public string SecurityPhaseTag;
         public int SecurityType;
     };
@@ -542,13 +542,13 @@ namespace SYVEVIO.Model
     public struct SSEL2_Quotation
     {
         public int LocalTimeStamp;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
         public long PacketTimeStamp;
         public int Time;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITY_NAME_LEN)]
         public byte[] SecurityName;
         public double OpenPrice;
         public double HighPrice;
@@ -565,7 +565,7 @@ namespace SYVEVIO.Model
         public BuyLevelInfo BuyLevel;
         public double NAV;
         public double IOPV;
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 8)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.PHRASE_TAG_LEN)]
         public string SecurityPhaseTag;
         public int SecurityType;
     };
@@ -579,21 +579,21 @@ namespace SYVEVIO.Model
     {
         public int LocalTimeStamp;
 
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         public int Time;            //交易时间
 
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
         public string ISINCode;
 
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITY_NAME_LEN)]
         public byte[] SecurityName;
 
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 24)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SECURITY_EN_LEN)]
         public string SecurityEN;
 
         [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
@@ -647,7 +647,7 @@ namespace SYVEVIO.Model
 
         public char CrdSellUnderlying;
 
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 20)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITYSTATUS_LEN)]
         public byte[] SecurityStatus;               //证券状态标志,用以区分标的证券的产品特性，采用一个20字节的字符数组来表示。
 
         public int TradeDate;            //交易日期
@@ -750,21 +750,21 @@ namespace SYVEVIO.Model
     {
         public int LocalTimeStamp;
 
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 4)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.QUOTATION_FLAG_LEN)]
         public string QuotationFlag;
 
         public int Time;            //交易时间
 
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
         [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
         public string ISINCode;
 
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 40)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITY_NAME_LEN)]
         public byte[] SecurityName;
 
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 24)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = FieldLength.SECURITY_EN_LEN)]
         public string SecurityEN;
 
         [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 40)]
@@ -818,7 +818,7 @@ namespace SYVEVIO.Model
 
         public char CrdSellUnderlying;
 
-        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 20)]
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = FieldLength.SECURITYSTATUS_LEN)]
         public byte[] SecurityStatus;               //证券状态标志,用以区分标的证券的产品特性，采用一个20字节的字符数组来表示。
 
         public int TradeDate;            //交易日期
