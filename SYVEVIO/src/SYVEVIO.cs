@@ -129,8 +129,7 @@ namespace SYVEVIO
             int IntPtrSize = Marshal.SizeOf(typeof(IntPtr));
             for (int i = 0; i < nCount; i++)
             {
-                IQuotationData a = new IQuotationData(ppSnapData_T + IntPtrSize * i);
-                ppSnapData.Add(a);
+                ppSnapData.Add(new IQuotationData(ppSnapData_T + IntPtrSize * i));
             }
 
             return ret;
@@ -162,7 +161,7 @@ namespace SYVEVIO
             {
                 return SYVEVIOApiDll.ExUnsubscribe(msgCategory, pCodeList, pSessionTag_P);
             }
-            return 0;
+            return RetCode.Ret_Success;
         }
 
         //按行情类型退订行情数据
@@ -183,7 +182,7 @@ namespace SYVEVIO
             {
                 return SYVEVIOApiDll.ExUnsubscribeBySessionTag(pSessionTag_P, pCodeList);
             }
-            return 0;
+            return RetCode.Ret_Success;
         }
 
         //退订所有行情数据
@@ -343,16 +342,16 @@ namespace SYVEVIO
             for (int i = 0; i < count; i++)
             {
                 IntPtr ptr = p + i * Marshal.SizeOf(typeof(SZSEL1_BulletinInner)) + skipLen;
-                SZSEL1_BulletinInner obj = (SZSEL1_BulletinInner)Marshal.PtrToStructure(ptr, typeof(SZSEL1_BulletinInner));
-                skipLen += (int)obj.RawDataLength;
+                SZSEL1_BulletinInner rBulletinInner = (SZSEL1_BulletinInner)Marshal.PtrToStructure(ptr, typeof(SZSEL1_BulletinInner));
+                skipLen += (int)rBulletinInner.RawDataLength;
                 ptr += Marshal.SizeOf(typeof(SZSEL1_BulletinInner));
-                byte[] tt = new byte[obj.RawDataLength];
-                Marshal.Copy(ptr, tt,0,(int)obj.RawDataLength);
-                SZSEL1_Bulletin ob;
-                ob.RawHead = obj;
-                ob.RawData = new List<byte[]>();
-                ob.RawData.Add(tt);
-                list.Add(ob);
+                byte[] rawData = new byte[rBulletinInner.RawDataLength];
+                Marshal.Copy(ptr, rawData,0,(int)rBulletinInner.RawDataLength);
+                SZSEL1_Bulletin rSZSEL1_Bulletin;
+                rSZSEL1_Bulletin.RawHead = rBulletinInner;
+                rSZSEL1_Bulletin.RawData = new List<byte[]>();
+                rSZSEL1_Bulletin.RawData.Add(rawData);
+                list.Add(rSZSEL1_Bulletin);
             }
             return list;
         }
