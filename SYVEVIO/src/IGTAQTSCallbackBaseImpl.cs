@@ -67,7 +67,7 @@ namespace SYVEVIO
         private SYVEVIOApiDll.OnBaseSubscribe_DCEL2_MarchPriceQty m_DCEL2_MarchPriceQty_Delegate;
 
         /// <summary>
-        /// get_ Instances
+        /// 单例实例
         /// </summary>
         public static IGTAQTSCallbackBaseImpl Instance
         {
@@ -353,11 +353,11 @@ namespace SYVEVIO
             pRealSZSEL1Bulletin += Marshal.SizeOf(typeof(SZSEL1_BulletinInner));
             byte[] rawData = new byte[rBulletinInner.RawDataLength];
             Marshal.Copy(pRealSZSEL1Bulletin, rawData, 0, (int)rBulletinInner.RawDataLength);
-            SZSEL1_Bulletin rZSEL1_Bulletin;
-            rZSEL1_Bulletin.RawHead = rBulletinInner;
-            rZSEL1_Bulletin.RawData = new System.Collections.Generic.List<byte[]>();
-            rZSEL1_Bulletin.RawData.Add(rawData);
-            CallbackBase.OnSubscribe_SZSEL1_Bulletin(rZSEL1_Bulletin);
+            SZSEL1_Bulletin rSZSEL1_Bulletin;
+            rSZSEL1_Bulletin.RawHead = rBulletinInner;
+            rSZSEL1_Bulletin.RawData = new System.Collections.Generic.List<byte[]>();
+            rSZSEL1_Bulletin.RawData.Add(rawData);
+            CallbackBase.OnSubscribe_SZSEL1_Bulletin(rSZSEL1_Bulletin);
         }
 
         /// <summary>
