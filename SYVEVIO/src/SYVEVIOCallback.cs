@@ -54,32 +54,32 @@ namespace SYVEVIO
 
         public bool GetSequence(ref uint[] sqValue, ref int len)
         {
-            int num = len;
-            uint[] array = new uint[num];
-            bool flag = SYVEVIOApiDll.Field_Queue(this.m_pIFieldValue, array, ref num);
-            if (!flag)
+            int nCount = len;
+            uint[] queue = new uint[nCount];
+            bool ret = SYVEVIOApiDll.Field_Queue(this.m_pIFieldValue, queue, ref nCount);
+            if (!ret)
             {
-                array = new uint[num];
-                flag = SYVEVIOApiDll.Field_Queue(this.m_pIFieldValue, array, ref num);
+                queue = new uint[nCount];
+                ret = SYVEVIOApiDll.Field_Queue(this.m_pIFieldValue, queue, ref nCount);
             }
-            sqValue = array;
-            len = num;
-            return flag;
+            sqValue = queue;
+            len = nCount;
+            return ret;
         }
 
         public bool GetSequence(ref double[] sqValue, ref int len)
         {
-            int num = len;
-            double[] array = new double[num];
-            bool flag = SYVEVIOApiDll.Field_QueueDouble(this.m_pIFieldValue, array, ref num);
-            if (!flag)
+            int nCount = len;
+            double[] queue = new double[nCount];
+            bool ret = SYVEVIOApiDll.Field_QueueDouble(this.m_pIFieldValue, queue, ref nCount);
+            if (!ret)
             {
-                array = new double[num];
-                flag = SYVEVIOApiDll.Field_QueueDouble(this.m_pIFieldValue, array, ref num);
+                queue = new double[nCount];
+                ret = SYVEVIOApiDll.Field_QueueDouble(this.m_pIFieldValue, queue, ref nCount);
             }
-            sqValue = array;
-            len = num;
-            return flag;
+            sqValue = queue;
+            len = nCount;
+            return ret;
         }
 
         public bool GetShort(ref short SValue)
@@ -89,27 +89,27 @@ namespace SYVEVIO
 
         public bool GetString(ref byte[] cValue, ref int nSize)
         {
-            int num = nSize;
-            bool flag = SYVEVIOApiDll.Field_String(this.m_pIFieldValue, cValue, ref num);
-            if (!flag && (nSize < num))
+            int nLength = nSize;
+            bool ret = SYVEVIOApiDll.Field_String(this.m_pIFieldValue, cValue, ref nLength);
+            if (!ret && (nSize < nLength))
             {
-                cValue = new byte[num];
-                flag = SYVEVIOApiDll.Field_String(this.m_pIFieldValue, cValue, ref num);
+                cValue = new byte[nLength];
+                ret = SYVEVIOApiDll.Field_String(this.m_pIFieldValue, cValue, ref nLength);
             }
-            nSize = num;
-            return flag;
+            nSize = nLength;
+            return ret;
         }
 
         public bool GetString(ref string strValue)
         {
             byte[] cValue = new byte[30];
             int nSize = cValue.Length;
-            bool flag = this.GetString(ref cValue, ref nSize);
-            if (flag)
+            bool ret = this.GetString(ref cValue, ref nSize);
+            if (ret)
             {
                 strValue = System.Text.Encoding.UTF8.GetString(cValue, 0, nSize);
             }
-            return flag;
+            return ret;
         }
 
         public bool GetUInt(ref uint unValue)
