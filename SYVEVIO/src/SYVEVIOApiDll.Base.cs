@@ -226,7 +226,7 @@ namespace SYVEVIO
 
         ///查询最新SSEL1股指动态行情快照 
         [DllImport(QTSApi, CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
-        public static extern RetCode BaseQuerySnap_SSE_IndexPress(string pCodeList, out IntPtr ppSnapSSEL1Quotation, ref int pSize);
+        public static extern RetCode BaseQuerySnap_SSE_IndexPress(string pCodeList, out IntPtr ppSnapSSEIndexPress, ref int pSize);
 
         /// <summary>
         /// 查询最新SSEL2股票动态行情快照 
@@ -392,7 +392,7 @@ namespace SYVEVIO
         public delegate void OnBaseSubscribe_CFFEXL2_Static(ref CFFEXL2_Static pRealCFFEXL2Static);
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        public delegate void OnBaseSubscribe_CZCEL1_Quotation(ref CZCEL1_Quotation pRealCZCEL1Static);
+        public delegate void OnBaseSubscribe_CZCEL1_Quotation(ref CZCEL1_Quotation pRealCZCEL1Quotation);
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         public delegate void OnBaseSubscribe_CZCEL1_Static(ref CZCEL1_Static pRealCZCEL1Static);
@@ -401,7 +401,7 @@ namespace SYVEVIO
         public delegate void OnBaseSubscribe_DCEL1_ArbiQuotation(ref DCEL1_ArbiQuotation pRealDCEL1_ArbiQuotation);
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        public delegate void OnBaseSubscribe_DCEL1_Quotation(ref DCEL1_Quotation pRealDCEL1Static);
+        public delegate void OnBaseSubscribe_DCEL1_Quotation(ref DCEL1_Quotation pRealDCEL1Quotation);
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         public delegate void OnBaseSubscribe_DCEL1_Static(ref DCEL1_Static pRealDCEL1Static);
@@ -416,7 +416,7 @@ namespace SYVEVIO
         public delegate void OnBaseSubscribe_DCEL2_OrderStatistic(ref DCEL2_OrderStatistic pRealDCEL2_OrderStatistic);
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        public delegate void OnBaseSubscribe_DCEL2_Quotation(ref DCEL2_Quotation pRealDCEL2Static);
+        public delegate void OnBaseSubscribe_DCEL2_Quotation(ref DCEL2_Quotation pRealDCEL2Quotation);
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         public delegate void OnBaseSubscribe_DCEL2_RealTimePrice(ref DCEL2_RealTimePrice pRealDCEL2_RealTimePrice);
@@ -428,7 +428,7 @@ namespace SYVEVIO
         public delegate void OnBaseSubscribe_ESUNNY_Index(ref ESUNNY_Index pRealESUNNY_Index);
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        public delegate void OnBaseSubscribe_SHFEL1_Quotation(ref SHFEL1_Quotation pRealSHFEL1Static);
+        public delegate void OnBaseSubscribe_SHFEL1_Quotation(ref SHFEL1_Quotation pRealSHFEL1Quotation);
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         public delegate void OnBaseSubscribe_SHFEL1_Static(ref SHFEL1_Static pRealSHFEL1Static);

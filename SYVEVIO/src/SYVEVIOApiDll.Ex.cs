@@ -117,7 +117,7 @@ namespace SYVEVIO
         /// 获取到QTS行情服务器的支持列表
         /// </summary>
         [DllImport(QTSApi, CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
-        public static extern RetCode ExGetMsgTypeList(out IntPtr ppServerAddrs, ref int pSize);
+        public static extern RetCode ExGetMsgTypeList(out IntPtr ppMsgTypeList, ref int pSize);
         /// <summary>
         /// 异步订阅行情事件
         /// </summary>
