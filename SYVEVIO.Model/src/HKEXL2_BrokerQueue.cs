@@ -19,14 +19,14 @@ namespace SYVEVIO.Model
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = FieldLength.SYMBOL_LEN)]
         public string Symbol;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] BuyBQMoreFlag;
 
         public uint BuyBQItemCount;
 
         public HKBrokerIDItemS BuyBrokerQueue;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] SellBQMoreFlag;
 
         public uint SellBQItemCount;

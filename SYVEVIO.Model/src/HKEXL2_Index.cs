@@ -47,7 +47,7 @@ namespace SYVEVIO.Model
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 5)]
         public byte[] Currency;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] Exception;
 
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.PHRASE_TAG_LEN)]

@@ -42,7 +42,7 @@ namespace SYVEVIO.Model
 
         public uint TradingSesStatus;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] TradingSesControlFlag;
 
         public long StartDateTime;

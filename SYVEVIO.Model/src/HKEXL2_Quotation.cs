@@ -51,7 +51,7 @@ namespace SYVEVIO.Model
 
         public int TradeType;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] TradeCancelFlag;
 
         public double AggregatePrice;
@@ -64,7 +64,7 @@ namespace SYVEVIO.Model
 
         public double CASUpperPrice;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] OrderImbalanceDirection;
 
         public ulong OrderImbalanceQuantity;

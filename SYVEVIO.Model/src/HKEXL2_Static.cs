@@ -47,25 +47,25 @@ namespace SYVEVIO.Model
 
         public double PreClosePrice;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] VCMFlag;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] ShortSellFlag;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] CASFlag;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] CCASSFlag;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] DummySecurityFlag;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] TestSecurityFlag;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] StampDutyFlag;
 
         public int ListingDate;
@@ -75,7 +75,7 @@ namespace SYVEVIO.Model
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 38)]
         public byte[] FreeText;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] EFNFlag;
 
         public double AccruedInterest;
@@ -88,10 +88,10 @@ namespace SYVEVIO.Model
 
         public int MaturityDate;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] CallOrPut;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] OptionType;
 
         public uint NoUnderlyingSecurities;
@@ -110,7 +110,7 @@ namespace SYVEVIO.Model
 
         public double StrikePrice2;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] WarrantType;
 
         public long CallPrice;
@@ -123,7 +123,7 @@ namespace SYVEVIO.Model
 
         public uint NoWarrantsPerEntitlement;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] POSFlag;
 
         public double LimitUpAbsoluteO;

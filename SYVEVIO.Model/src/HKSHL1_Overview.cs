@@ -19,7 +19,7 @@ namespace SYVEVIO.Model
 
         public double PosAmt;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]
         public byte[] AmountStatus;
     }
 }

@@ -137,7 +137,7 @@ namespace SYVEVIO.Model
 	    /// <summary>
 	    /// 基础商品类型(0|1|2|3|4|5(别2|2|3|3|4|1))
 	    /// </summary>
-	    [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]	    
+	    [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]	    
 	    public byte[] UnderlyingType;
 	    /// <summary>
 	    /// 行权价
@@ -146,7 +146,7 @@ namespace SYVEVIO.Model
 	    /// <summary>
 	    /// 期权类型(A|P|C)
 	    /// </summary>
-	    [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]	    
+	    [MarshalAs(UnmanagedType.ByValArray, SizeConst = FieldLength.CHAR_LEN)]	    
 	    public byte[] OptionsType;
 	    /// <summary>
 	    /// 合约数量乘数
